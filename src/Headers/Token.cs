@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerRuntimeLib;
+using Il2CppInterop.Common;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
 
 namespace Il2CppSystem.Net.Http.Headers
 {
