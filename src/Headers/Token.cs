@@ -8,9 +8,9 @@ namespace Il2CppSystem.Net.Http.Headers
 {
     /// <summary>
     /// Explicit layout with no declared fields; the size and layout must match the native value
-    /// type for raw copies into it to be valid.
+    /// type for raw copies into it to be valid, so Size is the native Token's 12 bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 12)]
     public struct Token
     {
         static Token()
