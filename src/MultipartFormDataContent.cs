@@ -36,10 +36,9 @@ public class MultipartFormDataContent : MultipartContent
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultipartFormDataContent>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void** ptr = null;
 		// The chained constructor has already allocated the native object. This runs the native
 		// parameterless constructor on it, so no argument array is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -54,7 +53,7 @@ public class MultipartFormDataContent : MultipartContent
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(content);
 		// Add is virtual natively, so the method is resolved on the object's runtime class first,
 		// and a native override of Add is what runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Add_Public_Virtual_Void_HttpContent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Add_Public_Virtual_Void_HttpContent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -70,7 +69,7 @@ public class MultipartFormDataContent : MultipartContent
 		*(IntPtr*)((ulong)ptr + checked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(name);
 		*(IntPtr*)((ulong)ptr + checked((ulong)2u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		// The native method is private and non-virtual, so its method info is invoked directly.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddContentDisposition_Private_Void_HttpContent_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddContentDisposition_Private_Void_HttpContent_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
