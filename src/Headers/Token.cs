@@ -26,7 +26,7 @@ namespace Il2CppSystem.Net.Http.Headers
             // These numbers are metadata tokens for the native methods; they are tied to the exact
             // build of the native assembly, and a mismatch makes the lookup fail or bind to
             // another method.
-            NativeMethodInfoPtr_Method_Public_Void_Type_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Token>.NativeClassPtr, 100663580);
+            NativeMethodInfoPtr__ctor_Public_Void_Type_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Token>.NativeClassPtr, 100663580);
             NativeMethodInfoPtr_get_StartPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Token>.NativeClassPtr, 100663581);
             NativeMethodInfoPtr_set_StartPosition_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Token>.NativeClassPtr, 100663582);
             NativeMethodInfoPtr_get_EndPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Token>.NativeClassPtr, 100663583);
@@ -61,7 +61,7 @@ namespace Il2CppSystem.Net.Http.Headers
             }
         }
 
-        private static IntPtr NativeMethodInfoPtr_Method_Public_Void_Type_Int32_Int32_0;
+        private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Int32_Int32_0;
 
         private static IntPtr NativeFieldInfoPtr_type;
 
